@@ -17,7 +17,7 @@ namespace Torritro.GAData.Export
             var mainForm = new MainForm();
             // Exceptions thrown on the UI thread are shown as messages instead of ending the
             // process; this handler must be attached before Application.Run.
-            Application.ThreadException += (Sender, args) => mainForm.ShowErrorMessage(args.Exception.Message);
+            Application.ThreadException += (sender, args) => mainForm.ShowErrorMessage(args.Exception.Message);
             Application.Run(mainForm);
         }
     }
